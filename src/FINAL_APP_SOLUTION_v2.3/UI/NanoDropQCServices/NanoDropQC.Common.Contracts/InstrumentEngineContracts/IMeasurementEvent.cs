@@ -1,0 +1,10 @@
+using Pegasus.Common.Contracts.BaseDefinitions;
+using Pegasus.Common.Contracts.Instrument.TransferObjects;
+
+namespace NanoDropQC.Common.Contracts.InstrumentEngine
+{
+	public interface IMeasurementEvent : IMessage
+	{
+		MeasurementTO Measurement { get; }
+	}
+}
