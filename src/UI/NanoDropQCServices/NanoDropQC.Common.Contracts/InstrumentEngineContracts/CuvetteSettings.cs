@@ -1,5 +1,3 @@
-using NanoDropQC.Common.Contracts.InstrumentEngine;
-
 namespace NanoDropQC.Common.Contracts.InstrumentEngine
 {
 	public class CuvetteSettings

@@ -1,4 +1,3 @@
-using NanoDropQC.Common.Contracts.InstrumentEngine;
 using Pegasus.Common.Contracts.BaseDefinitions;
 using Pegasus.Common.Contracts.Instrument.TransferObjects;
 
